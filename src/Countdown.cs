@@ -171,7 +171,8 @@ public class Countdown : MonoBehaviour
         timerText.Text = "<c=white><w>" + CDNumber.ToString("f0") + " s";
         yield return new WaitForSeconds(0.01f);
 
-        Waited = false;
+        // The bonus is shown, so the countdown goes on.
+        Waited = true;
 
         yield return new WaitForSeconds(1.3f);
         yield return new WaitForSeconds(0.2f);
