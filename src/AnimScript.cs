@@ -96,6 +96,7 @@ public class AnimScript : MonoBehaviour {
 				reverse = false;
 			}
 			
+			myMaterial.mainTexture = textures[current];
 		}
 	}
 
