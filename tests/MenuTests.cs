@@ -52,6 +52,7 @@ public class MenuTests : GameTest
         Find<TitleShades>().Title();
         Run(1);
         Assert.Equal("TITLE", Host.Scene);
+        Assert.True(Playing("Intro"));
         Host.Reset();
         Assert.Equal(9, PlayerPrefs.GetInt("AllPupsPet"));
     }

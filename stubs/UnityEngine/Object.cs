@@ -22,20 +22,11 @@ namespace UnityEngine
 
         public static bool operator !=(Object a, Object b) => !(a == b);
 
-        public static void Destroy(Object obj)
-        {
-            if (obj is GameObject go)
-                go.Kill();
-            else if (obj is Component c)
-            {
-                c.gameObject.components.Remove(c);
-                c.destroyed = true;
-            }
-        }
+        public static void Destroy(Object obj) => ((GameObject)obj).Kill();
 
         public static void DontDestroyOnLoad(Object obj)
         {
-            Transform t = (obj as GameObject ?? ((Component)obj).gameObject).transform;
+            Transform t = ((GameObject)obj).transform;
             while (t.parent != null) t = t.parent;
             t.gameObject.kept = true;
         }
@@ -63,8 +54,6 @@ namespace UnityEngine
             foreach (Type type in types)
                 if (type != typeof(RectTransform)) AddComponent(type);
         }
-
-        public bool activeSelf => active;
 
         public bool activeInHierarchy => active && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
