@@ -34,7 +34,6 @@ namespace UnityEngine
     public class Material : Object
     {
         readonly Dictionary<string, Texture> textures = new Dictionary<string, Texture>();
-        readonly Dictionary<string, Vector2> scales = new Dictionary<string, Vector2>();
 
         public Shader shader;
 
@@ -46,12 +45,12 @@ namespace UnityEngine
 
         public void SetTexture(string name, Texture value) => textures[name] = value;
 
-        public void SetTextureScale(string name, Vector2 value) => scales[name] = value;
+        // Tiling only changes how a texture is drawn, and nothing is drawn here.
+        public void SetTextureScale(string name, Vector2 value) { }
 
         public void CopyPropertiesFromMaterial(Material mat)
         {
             foreach (var p in mat.textures) textures[p.Key] = p.Value;
-            foreach (var p in mat.scales) scales[p.Key] = p.Value;
         }
     }
 
@@ -98,7 +97,7 @@ namespace UnityEngine
 
         public bool enabled = true;
 
-        public Material material { get => instance ??= new Material(new Shader()); set => instance = value; }
+        public Material material => instance ??= new Material(new Shader());
     }
 
     public class Camera : Behaviour
