@@ -90,6 +90,11 @@ public class Countdown : MonoBehaviour
             HoldOn();
         }
 
+        if (PetSuccess == true)
+        {
+            SceneManager.LoadScene("FLOW2");
+        }
+
         if (DogScript.PetPup == true && CDNumber > 0) //must be greater than 0 to bring back from the deadlands of gameover.
         {
             StartCoroutine("AddTwentyText");
@@ -171,8 +176,7 @@ public class Countdown : MonoBehaviour
         timerText.Text = "<c=white><w>" + CDNumber.ToString("f0") + " s";
         yield return new WaitForSeconds(0.01f);
 
-        // The bonus is shown, so the countdown goes on.
-        Waited = true;
+        Waited = false;
 
         yield return new WaitForSeconds(1.3f);
         yield return new WaitForSeconds(0.2f);

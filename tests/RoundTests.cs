@@ -36,12 +36,21 @@ public class RoundTests : GameTest
         float before = Countdown.CDNumber;
         Run(0.6f);
         Assert.InRange(Countdown.CDNumber, before + 29, before + 30);
+        Countdown first = Find<Countdown>();
         Run(2.5f);
+        Assert.Equal("FLOW2", Host.Scene);
+        Assert.NotSame(first, Find<Countdown>());
+        Assert.Equal("<c=white><j=default>ready??", Text("TextCanvas/CountdownText"));
+        Run(1.5f);
+        Assert.False(Find("Canvas/Shutter1").GetComponent<RawImage>().enabled);
+        Assert.Equal(before + 30, Countdown.CDNumber);
+        Run(2.5f);
+        Assert.InRange(Countdown.CDNumber, before + 29, before + 29.9f);
         Assert.Equal("pups pet: 1", Text("TextCanvasFront/PupsUPet"));
         DogPortraits portraits = Find<DogPortraits>();
         Assert.Same(portraits.portraits[0], portraits.GetComponent<Image>().sprite);
-        Run(1);
-        Assert.True(Countdown.CDNumber < before + 29);
+        Press(KeyCode.Escape);
+        Assert.True(PausePanel.paused);
     }
 
     [Fact]
