@@ -58,6 +58,11 @@ static class Program
         Play(2.5f);
         Show("shutters", "TextCanvasFront/PupsUPet");
         Console.WriteLine("portrait: " + GameObject.Find("TextCanvasFront/Portrait/DogPortrait").GetComponent<UnityEngine.UI.Image>().sprite.name);
+        Show("next house", "TextCanvas/CountdownText");
+        Play(2);
+        Show("next house", "TextCanvas/CountdownText");
+        Play(2);
+        Show("round", "TextCanvas/CountdownText");
 
         while (Host.Scene == "FLOW2") Play(10);
         Play(1);
