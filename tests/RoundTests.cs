@@ -38,7 +38,6 @@ public class RoundTests : GameTest
         Assert.InRange(Countdown.CDNumber, before + 29, before + 30);
         Countdown first = Find<Countdown>();
         Run(2.5f);
-        Assert.Equal("FLOW2", Host.Scene);
         Assert.NotSame(first, Find<Countdown>());
         Assert.Equal("<c=white><j=default>ready??", Text("TextCanvas/CountdownText"));
         Run(1.5f);

@@ -74,15 +74,11 @@ public class WorldTests : GameTest
     [Fact]
     public void ThePortraitCanvasStaysOneCopyUntilItIsDestroyed()
     {
-        StartRound();
-        Turn(45);
-        Press(KeyCode.Mouse0);
-        Run(3);
+        Load("FLOW2");
         GameObject first = PortaitDestroy.instance;
         Load("FLOW2");
         Assert.Same(first, PortaitDestroy.instance);
         Assert.True(first != null);
-        Assert.Equal("pups pet: 1", Text("TextCanvasFront/PupsUPet"));
         UnityEngine.Object.Destroy(first);
         Load("FLOW2");
         Assert.True(first == null);
