@@ -97,6 +97,17 @@ public class WorldTests : GameTest
     }
 
     [Fact]
+    public void NoTwoGridAxesShareABit()
+    {
+        int seen = 0;
+        foreach (ProGrids.Axis axis in System.Enum.GetValues<ProGrids.Axis>())
+        {
+            Assert.Equal(0, seen & (int)axis);
+            seen |= (int)axis;
+        }
+    }
+
+    [Fact]
     public void SubMeshMaterialTakesTheQuadTextureAndMask()
     {
         SuperTextMesh stm = new GameObject("text", typeof(SuperTextMesh)).GetComponent<SuperTextMesh>();

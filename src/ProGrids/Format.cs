@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ProGrids
 {
 	/// <summary>
-	/// X, Y, Z and NegX are single bits, and None is 0.
+	/// Each axis is a single bit of its own, and None is 0.
 	/// </summary>
 	public enum Axis
 	{
@@ -12,8 +12,8 @@ namespace ProGrids
 		Y		= 1 << 1,
 		Z		= 1 << 2,
 		NegX	= 1 << 3,
-		NegY	= 22,
-		NegZ	= 50
+		NegY	= 1 << 4,
+		NegZ	= 1 << 5
 	}
 
 	public enum SnapUnit
