@@ -15,8 +15,8 @@ public class LogoShades : MonoBehaviour
 
 
     /// <summary>
-    /// Static values survive scene loads, so Start resets this before the shutters open. While it
-    /// is true, Update starts ShuttersDown.
+    /// Static values survive scene loads, so Start resets this before the shutters open. Once it
+    /// is set, Update clears it and starts ShuttersDown.
     /// </summary>
     public static bool faded = false;
 
@@ -139,6 +139,7 @@ public class LogoShades : MonoBehaviour
         }
         if (faded)
         {
+            faded = false;
             FadeOut();
         }
     }

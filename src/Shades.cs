@@ -91,6 +91,7 @@ public class Shades : MonoBehaviour
 
         if (faded == true)
         {
+            faded = false;
             FadeOut();
         }
 

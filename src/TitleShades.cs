@@ -63,6 +63,7 @@ public class TitleShades : MonoBehaviour
 
         if (faded == true)
         {
+            faded = false;
             FadeOut();
         }
 
