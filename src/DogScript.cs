@@ -19,8 +19,8 @@ public class DogScript : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        doggoCollider = (gameObject.GetComponent<BoxCollider>() as BoxCollider);
-        bbscript = (gameObject.GetComponentInParent<Billboard>() as Billboard);
+        doggoCollider = gameObject.GetComponent<BoxCollider>();
+        bbscript = gameObject.GetComponentInParent<Billboard>();
         thisDoggo = gameObject;
     }
 

@@ -10,7 +10,7 @@ public class FreezeAtStart : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        mainPlayer = (gameObject.GetComponent<CharacterController>() as CharacterController);
+        mainPlayer = gameObject.GetComponent<CharacterController>();
         mainPlayer.enabled = false;
 
     }

@@ -166,8 +166,8 @@ public class LogoShades : MonoBehaviour
         // ShuttersUp turned the images off, so they are turned back on before moving.
         ShuttersAreEnabled = true;
         yield return new WaitForSeconds(0.1f);
-        LeanTween.move((RectTransform)shutter1, new Vector3(0f, 0f, 0f), 0.5f).setEase(LeanTweenType.easeOutQuad);
-        LeanTween.move((RectTransform)shutter2, new Vector3(0, 0f, 0f), 0.5f).setEase(LeanTweenType.easeOutQuad);
+        LeanTween.move(shutter1, new Vector3(0f, 0f, 0f), 0.5f).setEase(LeanTweenType.easeOutQuad);
+        LeanTween.move(shutter2, new Vector3(0, 0f, 0f), 0.5f).setEase(LeanTweenType.easeOutQuad);
         yield return new WaitForSeconds(1f);
         SceneManager.LoadScene("TITLE");
 
@@ -181,8 +181,8 @@ public class LogoShades : MonoBehaviour
     IEnumerator ShuttersUp()
     {
         yield return new WaitForSeconds(0.05f);
-        LeanTween.move((RectTransform)shutter1, new Vector3(1200f, 0f, 0f), 0.5f).setEase(LeanTweenType.easeInQuad);
-        LeanTween.move((RectTransform)shutter2, new Vector3(-1200f, 0f, 0f), 0.5f).setEase(LeanTweenType.easeInQuad);
+        LeanTween.move(shutter1, new Vector3(1200f, 0f, 0f), 0.5f).setEase(LeanTweenType.easeInQuad);
+        LeanTween.move(shutter2, new Vector3(-1200f, 0f, 0f), 0.5f).setEase(LeanTweenType.easeInQuad);
         yield return new WaitForSeconds(1f);
         ShuttersAreEnabled = false;
 

@@ -29,7 +29,7 @@ public class PanelController : MonoBehaviour
         Screen.SetActive(true);
         gameObject.SetActive(true);
 
-        LeanTween.scale((RectTransform)InfoPanel, new Vector3(0.4817071f, 0.8821895f, 0.8821895f), 0.1f).setEase(LeanTweenType.easeInQuad);
+        LeanTween.scale(InfoPanel, new Vector3(0.4817071f, 0.8821895f, 0.8821895f), 0.1f).setEase(LeanTweenType.easeInQuad);
 
     }
 
@@ -60,7 +60,7 @@ public class PanelController : MonoBehaviour
 
         // Shrinks to an almost equal scale. The panel is hidden at 0.08 s, before the 0.1 s tween
         // ends.
-        LeanTween.scale((RectTransform)InfoPanel, new Vector3(0.4769377f, 0.8734549f, 0.8734549f), 0.1f).setEase(LeanTweenType.easeOutQuad);
+        LeanTween.scale(InfoPanel, new Vector3(0.4769377f, 0.8734549f, 0.8734549f), 0.1f).setEase(LeanTweenType.easeOutQuad);
 
         yield return new WaitForSeconds(0.08f);
         gameObject.SetActive(false);

@@ -30,7 +30,7 @@ public class PixelBoy : MonoBehaviour
 
     void Update()
     {
-        float cameraRatio = (float)(Camera.main.pixelWidth) / (float)(Camera.main.pixelHeight);
+        float cameraRatio = (float)Camera.main.pixelWidth / Camera.main.pixelHeight;
 
         // For example a 1920 by 1080 camera gives a ratio near 1.78, so h 64 gives w 114.
         w = Mathf.RoundToInt(h * cameraRatio);

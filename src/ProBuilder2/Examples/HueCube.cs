@@ -20,7 +20,7 @@ namespace ProBuilder2.Examples
 			// Spreads the hues evenly. With 8 groups the step is 45 degrees, running from 0 to
 			// 315, so 360 is never reached.
 			for(int i = 0; i < num; i++)
-				hues[i] = HSVtoRGB((((float)i / (float)num) * 360f), 1f, 1f);
+				hues[i] = HSVtoRGB((((float)i / num) * 360f), 1f, 1f);
 
 			Color[] colors = pb.colors;
 
