@@ -17,11 +17,9 @@ public class CupMove : MonoBehaviour
     {
        if (cuphit.gameObject.tag == "Player")
         {
-            Vector2 test;
-            test = new Vector2(1,0);
             // The vector widens to a Vector3 with zero z, so this is a one-unit push along world x
             // in the default force mode.
-            cupbody.AddForce(test);
+            cupbody.AddForce(new Vector2(1,0));
             Debug.Log("help!");
         }
     }
