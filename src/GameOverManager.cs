@@ -23,10 +23,10 @@ public class GameOverManager : MonoBehaviour
 
 	string peopleOrPerson;
 
-	string String1;
-	string String2;
+	string ending;
+	string verdict;
 
-	string[] String1S = new string[]{
+	string[] endings = new string[]{
 		"you went home and watched <br>cartoons until you fell asleep",
 		"you went home and watched<br>90s anime until you fell asleep",
 		"you went home and listened to 20 episodes of your favorite podcast",
@@ -53,7 +53,7 @@ public class GameOverManager : MonoBehaviour
 		"you went home and looked at <br>funny cat pictures on the internet",
 	};
 
-	string[] String2S = new string[]{
+	string[] verdicts = new string[]{
 		"(it was’t a big deal)",
 		"(it wasn’t a huge deal)",
 		"(it could’ve been worse)",
@@ -97,8 +97,8 @@ public class GameOverManager : MonoBehaviour
 
 		// Random.Range with int arguments excludes the max, so passing Length picks any index from
 		// 0 to Length-1 and never overruns.
-		String1 = String1S[UnityEngine.Random.Range(0, String1S.Length)];
-		String2 = String2S[UnityEngine.Random.Range(0, String2S.Length)];
+		ending = endings[UnityEngine.Random.Range(0, endings.Length)];
+		verdict = verdicts[UnityEngine.Random.Range(0, verdicts.Length)];
 
 		StartCoroutine ("GameOverText");
 	}
@@ -110,7 +110,7 @@ public class GameOverManager : MonoBehaviour
 
 		// The inline tags here are Super Text Mesh markup; <w=seasick> and <j=convo> must name
 		// presets that exist on this text mesh.
-		statstext.Text = "you pet <w>" + Countdown.PupsPet + " pups</w>, explored <w=seasick>" + InteractScript.RoomsExplored + " rooms</w>, and talked to <j=convo>" + InteractScript.TalkedTo + " " + peopleOrPerson + "</j> at the party!<size=16><br><br>then " + String1 + "<size=14><br><br>" + String2;
+		statstext.Text = "you pet <w>" + Countdown.PupsPet + " pups</w>, explored <w=seasick>" + InteractScript.RoomsExplored + " rooms</w>, and talked to <j=convo>" + InteractScript.TalkedTo + " " + peopleOrPerson + "</j> at the party!<size=16><br><br>then " + ending + "<size=14><br><br>" + verdict;
 	}
 
 	/// <summary>
